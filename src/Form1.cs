@@ -401,13 +401,12 @@ namespace Mark.RegToMof
         }
 
         /// <summary>
-        /// Once the flag is true it stays true. The label text is reset on every call, and it turns
-        /// red only when one of the four characters is found.
+        /// Once the flag is true it stays true. The label turns red with the warning text when one
+        /// of the four characters is found, and keeps it for the later calls.
         /// </summary>
         private bool IllegalCharFoundIn(string allargs, bool AtLeastOneChange)
         {
             string[] charliste = new string[4] { " ", "(", ")", "-" };
-            lblNoSpace.Text = "Value names with spaces, dashes or parenthesis will be changed";
             foreach (string zechar in charliste)
                 if (allargs.Contains(zechar))
                 {
