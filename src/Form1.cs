@@ -70,6 +70,7 @@ namespace Mark.RegToMof
 
                 // fetch all the child keys
                 string[] strDirs = localKey.GetSubKeyNames();
+                localKey.Close();
 
                 // check if our node already has some children..if not add them!
                 if (node.Nodes.Count < 1)
@@ -123,6 +124,7 @@ namespace Mark.RegToMof
                 }
                 else
                     CreateMOFs(rKey, ref zeInstance, ClassName, ClassGroup, ClassVersion, values, SelNode.FullPath.ToString());
+                rKey.Close();
 
                 label1.Text = SelNode.FullPath.ToString();
             }
@@ -258,7 +260,7 @@ namespace Mark.RegToMof
 
                 TreeNode[] tnData = new TreeNode[12];
                 // checks whether tvRightPanel contains selected key in equal to DefaultRegSz
-                if (tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz.ToString())) // Check is a particular property is to be checked
+                if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz.ToString())) // Check is a particular property is to be checked
                 {
                     tnData = tvRightPanel.Nodes.Find(DefaultRegSz.ToString(), true);
 
@@ -349,7 +351,7 @@ namespace Mark.RegToMof
                                       Prop4MOF + ";";
 
                     TreeNode[] tnData = new TreeNode[12];
-                    if (tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz.ToString())) // Check is a particular property is to be checked
+                    if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz.ToString())) // Check is a particular property is to be checked
                     {
                         tnData = tvRightPanel.Nodes.Find(DefaultRegSz.ToString(), true);
 
@@ -505,7 +507,8 @@ namespace Mark.RegToMof
                     NoClassInfoShouldStayEmpty();
                 }
                 else
-                    CreateMOFs(rKey, ref zeInstance, ClassName, ClassGroup, ClassVersion, values, SelNode.Parent.FullPath.ToString());
+                    CreateMOFs(rKey, ref zeInstance, ClassName, ClassGroup, ClassVersion, values, node.FullPath.ToString());
+                rKey.Close();
 
                 label1.Text = SelNode.FullPath.ToString();
             }
@@ -536,17 +539,19 @@ namespace Mark.RegToMof
             SelNode = node;
             try
             {
-                rKey = rKey.OpenSubKey(node.FullPath);
+                // In dynamic mode the fields come from the first subkey, so its values are listed.
+                rKey = rKey.OpenSubKey((cbSubkeys.Checked && node.Nodes.Count > 0 ? node.FirstNode : node).FullPath);
 
                 // fetch the values
                 string[] values = rKey.GetValueNames();
+                rKey.Close();
                 tvRightPanel.Nodes.Clear();
 
                 // Each value name is used as the node key so CreateMOFs can find it with
-                // ContainsKey and Find.
+                // ContainsKey and Find. The unnamed default value is keyed as TheDefault.
                 TreeNode myNode = tvRightPanel.Nodes.Add(node.FullPath);
                 foreach (string valueName in values)
-                    myNode.Nodes.Add(valueName, valueName);
+                    myNode.Nodes.Add(String.IsNullOrEmpty(valueName) ? "TheDefault" : valueName, valueName);
                 myNode.ExpandAll();
                 // Output is generated before the root is checked. Checking it fires AfterCheck,
                 // which checks every value node, and each of those triggers a regeneration. In the
@@ -587,6 +592,14 @@ namespace Mark.RegToMof
         {
             LookForChildren();
             ShowSingleOrSubkeyDetails();
+            // The right panel lists the values that the fields come from, so the selected key is
+            // loaded again for the new mode. The class name that the user gave is kept.
+            if (treeView1.SelectedNode != null)
+            {
+                string className = txtClassName.Text;
+                treeView1_AfterSelect(treeView1, new TreeViewEventArgs(treeView1.SelectedNode));
+                txtClassName.Text = className;
+            }
         }
 
         private void cb3264_CheckedChanged(object sender, EventArgs e)

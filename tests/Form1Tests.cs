@@ -138,6 +138,11 @@ namespace Mark.RegToMof.Tests
                 Assert.Contains("[PropertyContext(\"Name\")] String Name;", config);
                 Assert.Contains("[PropertyContext(\"PortNumber\")] Uint32 PortNumber;", config);
                 Assert.DoesNotContain("Instance of", Get<TextBox>(form, "txtCM12Config").Text);
+
+                // The right panel lists the first subkey's values, so their report choices apply.
+                Get<TreeView>(form, "tvRightPanel").Nodes[0].Nodes["PortNumber"].Checked = false;
+                Assert.Contains("[SMS_Report(FALSE)] Uint32 PortNumber;", Lines(form, "txtCMSmsdef"));
+                Assert.Contains("[SMS_Report(TRUE)] String Name;", Lines(form, "txtCMSmsdef"));
             }
         }
 
@@ -194,6 +199,7 @@ namespace Mark.RegToMof.Tests
                 Assert.Contains("[SMS_Report(FALSE),key] string KeyName;", smsdef);
                 Assert.Contains("[SMS_Report(FALSE)] Uint64 LastScan;", smsdef);
                 Assert.Contains("[SMS_Report(FALSE)] String CacheSize;", smsdef);
+                Assert.Contains("[SMS_Report(FALSE)] String TheDefault;", smsdef);
             }
         }
 
