@@ -26,7 +26,6 @@ namespace Mark.RegToMof
             try
             {
                 RegistryKey localKey = Registry.LocalMachine;
-                TreeNode node;
                 // fetch the key i.e. HKLM
                 string[] strDirs = localKey.GetSubKeyNames();
 
@@ -34,7 +33,7 @@ namespace Mark.RegToMof
                 // demand by LookForChildren.
                 foreach (string strDir in strDirs)
                 {
-                    node = treeView1.Nodes.Add(@"" + strDir, strDir);
+                    treeView1.Nodes.Add(strDir, strDir);
                 }
             }
             catch (Exception ex)
@@ -62,7 +61,7 @@ namespace Mark.RegToMof
                 RegistryKey localKey = Registry.LocalMachine;
                 TreeNode node = treeView1.SelectedNode;
                 SelNode = node;
-                label1.Text = SelNode.FullPath.ToString();
+                label1.Text = SelNode.FullPath;
 
                 // Node text is the subkey name, so FullPath with the tree's path separator is the
                 // registry path under HKLM.
@@ -77,7 +76,7 @@ namespace Mark.RegToMof
                 {
                     foreach (string strDir in strDirs)
                     {
-                        node.Nodes.Add(@"" + strDir, strDir);
+                        node.Nodes.Add(strDir, strDir);
                     }
                 }
             }
@@ -93,9 +92,9 @@ namespace Mark.RegToMof
             RegistryKey rKey = Registry.LocalMachine;
             try
             {
-                string ClassName = txtClassName.Text.ToString();
-                string ClassGroup = txtClassGroup.Text.ToString();
-                string ClassVersion = txtClassVersion.Text.ToString();
+                string ClassName = txtClassName.Text;
+                string ClassGroup = txtClassGroup.Text;
+                string ClassVersion = txtClassVersion.Text;
                 string zeInstance;
 
                 if (treeView1.SelectedNode == null)
@@ -123,10 +122,10 @@ namespace Mark.RegToMof
                     NoClassInfoShouldStayEmpty();
                 }
                 else
-                    CreateMOFs(rKey, ref zeInstance, ClassName, ClassGroup, ClassVersion, values, SelNode.FullPath.ToString());
+                    CreateMOFs(rKey, ref zeInstance, ClassName, ClassGroup, ClassVersion, values, SelNode.FullPath);
                 rKey.Close();
 
-                label1.Text = SelNode.FullPath.ToString();
+                label1.Text = SelNode.FullPath;
             }
             catch (System.Security.SecurityException ex)
             {
@@ -135,7 +134,7 @@ namespace Mark.RegToMof
             }
             catch (Exception ex)
             {
-                label1.Text = SelNode.FullPath.ToString() + ":" + ex.Message;
+                label1.Text = SelNode.FullPath + ":" + ex.Message;
             }
         }
 
@@ -234,8 +233,7 @@ namespace Mark.RegToMof
                     DefaultRegSz = zekeys;
                 // A caret escapes each parenthesis inside PropertyContext, so "Size (MB)" is
                 // written as "Size ^(MB^)". The property name itself is built separately below.
-                string Prop4Context1 = DefaultRegSz.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
-                string Prop4Context2 = DefaultRegSz.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
+                string Prop4Context = DefaultRegSz.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
 
                 // Spaces are dropped and dashes become underscores, then everything from the first
                 // parenthesis on is cut. For example, "Size (MB)" gives "Size(MB)" and then
@@ -247,24 +245,24 @@ namespace Mark.RegToMof
                     Prop4MOF = Prop4MOF.Substring(0, Prop4MOF.IndexOf("("));
                 //---
                 mofType = BuildMOFType(rKey, ref ArraySign, zekeys);
-                cbRightPanel.Items.Add(DefaultRegSz.ToString() + "=" + rKey.GetValue(zekeys) + "   (" + rKey.GetValueKind(zekeys).ToString() + ")", true);
-                txtRightPanel.Text += DefaultRegSz.ToString() + "=" + rKey.GetValue(zekeys) + "   (" + rKey.GetValueKind(zekeys).ToString() + ")" + NewLine;
+                cbRightPanel.Items.Add(DefaultRegSz + "=" + rKey.GetValue(zekeys) + "   (" + rKey.GetValueKind(zekeys) + ")", true);
+                txtRightPanel.Text += DefaultRegSz + "=" + rKey.GetValue(zekeys) + "   (" + rKey.GetValueKind(zekeys) + ")" + NewLine;
 
                 //Fields in subkeys get their own PropertyContext
-                txtCMConfig.Text += NewLine + (cbSubkeys.Checked ? "[PropertyContext(\"" + Prop4Context1 + "\")] " : "") + mofType + " " + Prop4MOF + ArraySign + ";";
+                txtCMConfig.Text += NewLine + (cbSubkeys.Checked ? "[PropertyContext(\"" + Prop4Context + "\")] " : "") + mofType + " " + Prop4MOF + ArraySign + ";";
                 if (cbSubkeys.Checked)
-                    zeInstance += NewLine + "[PropertyContext(\"" + Prop4Context2 + "\")] " + Prop4MOF + ";";
+                    zeInstance += NewLine + "[PropertyContext(\"" + Prop4Context + "\")] " + Prop4MOF + ";";
                 else
-                    zeInstance += NewLine + "[PropertyContext(\"" + "Local|HKEY_LOCAL_MACHINE\\\\" + NodePath.Replace(@"\", @"\\") + "|" + ((DefaultRegSz == "TheDefault") ? "" : Prop4Context1) + "\"),Dynamic,Provider(\"RegPropProv\")] " +
+                    zeInstance += NewLine + "[PropertyContext(\"" + "Local|HKEY_LOCAL_MACHINE\\\\" + NodePath.Replace(@"\", @"\\") + "|" + ((DefaultRegSz == "TheDefault") ? "" : Prop4Context) + "\"),Dynamic,Provider(\"RegPropProv\")] " +
                         Prop4MOF + ";";
 
-                TreeNode[] tnData = new TreeNode[12];
+                TreeNode[] tnData;
                 // checks whether tvRightPanel contains selected key in equal to DefaultRegSz
-                if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz.ToString())) // Check is a particular property is to be checked
+                if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz)) // Check is a particular property is to be checked
                 {
-                    tnData = tvRightPanel.Nodes.Find(DefaultRegSz.ToString(), true);
+                    tnData = tvRightPanel.Nodes.Find(DefaultRegSz, true);
 
-                    if (tnData[0].Checked == true || DefaultRegSz == "TheDefault") // Check if report all is set to true
+                    if (tnData[0].Checked || DefaultRegSz == "TheDefault") // Check if report all is set to true
                     {
                         txtCMSmsdef.Text += NewLine + "[SMS_Report(" + ReportFalseOrTrue + ")" + "] " + mofType + " " + Prop4MOF + ArraySign + ";"; 
                     }
@@ -333,8 +331,7 @@ namespace Mark.RegToMof
                     else
                         DefaultRegSz = zekeys;
                     AtLeastOneChange = IllegalCharFoundIn(zekeys, AtLeastOneChange);
-                    string Prop4Context1 = DefaultRegSz.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
-                    string Prop4Context2 = DefaultRegSz.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
+                    string Prop4Context = DefaultRegSz.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
 
                     string Prop4MOF = DefaultRegSz.Replace(" ", "").Replace("-", "_"); //Removes spaces and "-" in MOF file
                     //Properties name with MOF don't accept parenthesis () characters followed by data type!!! (like in "Name (REG_SZ)" coming from GetValueKind)
@@ -343,19 +340,19 @@ namespace Mark.RegToMof
                     //---
                     mofType = BuildMOFType(rKey, ref ArraySign, zekeys);
                     //Fields in subkeys get their own PropertyContext
-                    txtCMConfig.Text += NewLine + (cbSubkeys.Checked ? "[PropertyContext(\"" + Prop4Context1 + "\")] " : "") + mofType + " " + Prop4MOF + ArraySign + ";";
+                    txtCMConfig.Text += NewLine + (cbSubkeys.Checked ? "[PropertyContext(\"" + Prop4Context + "\")] " : "") + mofType + " " + Prop4MOF + ArraySign + ";";
                     if (cbSubkeys.Checked)
-                        zeInstance += NewLine + "[PropertyContext(\"" + Prop4Context2 + "\")] " + Prop4MOF + ";";
+                        zeInstance += NewLine + "[PropertyContext(\"" + Prop4Context + "\")] " + Prop4MOF + ";";
                     else
-                        zeInstance += NewLine + "[PropertyContext(\"" + "Local|HKEY_LOCAL_MACHINE\\\\" + NodePath.Replace(@"\", @"\\") + "|" + ((DefaultRegSz == "TheDefault") ? "" : Prop4Context1) + "\"),Dynamic,Provider(\"RegPropProv\")] " +
+                        zeInstance += NewLine + "[PropertyContext(\"" + "Local|HKEY_LOCAL_MACHINE\\\\" + NodePath.Replace(@"\", @"\\") + "|" + ((DefaultRegSz == "TheDefault") ? "" : Prop4Context) + "\"),Dynamic,Provider(\"RegPropProv\")] " +
                                       Prop4MOF + ";";
 
-                    TreeNode[] tnData = new TreeNode[12];
-                    if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz.ToString())) // Check is a particular property is to be checked
+                    TreeNode[] tnData;
+                    if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz)) // Check is a particular property is to be checked
                     {
-                        tnData = tvRightPanel.Nodes.Find(DefaultRegSz.ToString(), true);
+                        tnData = tvRightPanel.Nodes.Find(DefaultRegSz, true);
 
-                        if (tnData[0].Checked == true || DefaultRegSz == "TheDefault") // Check if report all is set to true
+                        if (tnData[0].Checked || DefaultRegSz == "TheDefault") // Check if report all is set to true
                         {
                             txtCMSmsdef.Text += NewLine + "[SMS_Report(" + ReportFalseOrTrue + ")" + "] " + mofType + " " + Prop4MOF + ArraySign + ";";
                         }
@@ -471,9 +468,9 @@ namespace Mark.RegToMof
             lblNoSpace.Text = "";
             try
             {
-                string ClassName = txtClassName.Text.ToString();
-                string ClassGroup = txtClassGroup.Text.ToString();
-                string ClassVersion = txtClassVersion.Text.ToString();
+                string ClassName = txtClassName.Text;
+                string ClassGroup = txtClassGroup.Text;
+                string ClassVersion = txtClassVersion.Text;
                 string zeInstance;
 
                 if (treeView1.SelectedNode == null)
@@ -507,14 +504,14 @@ namespace Mark.RegToMof
                     NoClassInfoShouldStayEmpty();
                 }
                 else
-                    CreateMOFs(rKey, ref zeInstance, ClassName, ClassGroup, ClassVersion, values, node.FullPath.ToString());
+                    CreateMOFs(rKey, ref zeInstance, ClassName, ClassGroup, ClassVersion, values, node.FullPath);
                 rKey.Close();
 
-                label1.Text = SelNode.FullPath.ToString();
+                label1.Text = SelNode.FullPath;
             }
             catch (Exception ex)
             {
-                label1.Text = SelNode.FullPath.ToString() + ":" + ex.Message;
+                label1.Text = SelNode.FullPath + ":" + ex.Message;
             }
         }
 
