@@ -138,7 +138,7 @@ namespace Mark.RegToMof
             }
         }
 
-        private void CreateMOFs(RegistryKey rKey, ref string zeInstance, string ClassName, string ClassGroup, string ClassVersion, string[] skeys, string NodePath)
+        private void CreateMOFs(RegistryKey rKey, ref string zeInstance, string ClassName, string ClassGroup, string ClassVersion, string[] valueNames, string NodePath)
         {
             // All three class fields are checked for special characters in one string. The flag
             // then carries over into the per-value checks.
@@ -153,7 +153,7 @@ namespace Mark.RegToMof
             string __ClassGroup = ClassGroup.Replace(" ", "").Replace("-", "_");
             string __ClassVersion = ClassVersion.Replace(" ", "").Replace("-", "_");
             string mofType;
-            string DefaultRegSz;
+            string listedName;
             string ReportFalseOrTrue = "FALSE";
             // The class-level report flag comes from the root checkbox of the right panel. It
             // stays FALSE when the panel is empty.
@@ -222,47 +222,47 @@ namespace Mark.RegToMof
             //Shows selected key's data in the list (top right) & checks for disallowed characters in MOF data
             cbRightPanel.Items.Clear();
             txtSMSDef.Text = "";
-            foreach (string zekeys in skeys)
+            foreach (string valueName in valueNames)
             {
-                AtLeastOneChange = IllegalCharFoundIn(zekeys, AtLeastOneChange);
+                AtLeastOneChange = IllegalCharFoundIn(valueName, AtLeastOneChange);
                 //Properties name with MOF don't accept (""()-\/) characters!!!
                 //---
-                if (String.IsNullOrEmpty(zekeys))
-                    DefaultRegSz = "TheDefault";
+                if (String.IsNullOrEmpty(valueName))
+                    listedName = "TheDefault";
                 else
-                    DefaultRegSz = zekeys;
+                    listedName = valueName;
                 // A caret escapes each parenthesis inside PropertyContext, so "Size (MB)" is
                 // written as "Size ^(MB^)". The property name itself is built separately below.
-                string Prop4Context = DefaultRegSz.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
+                string Prop4Context = listedName.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
 
                 // Spaces are dropped and dashes become underscores, then everything from the first
                 // parenthesis on is cut. For example, "Size (MB)" gives "Size(MB)" and then
                 // "Size".
-                string Prop4MOF = DefaultRegSz.Replace(" ", "").Replace("-", "_"); //Removes spaces and "-" in MOF file
+                string Prop4MOF = listedName.Replace(" ", "").Replace("-", "_"); //Removes spaces and "-" in MOF file
                 
                 //Properties name with MOF don't accept parenthesis () characters followed by data type!!! (like in "Name (REG_SZ)" coming from GetValueKind)
                 if (Prop4MOF.Contains("("))
                     Prop4MOF = Prop4MOF.Substring(0, Prop4MOF.IndexOf("("));
                 //---
-                mofType = BuildMOFType(rKey, ref ArraySign, zekeys);
-                cbRightPanel.Items.Add(DefaultRegSz + "=" + rKey.GetValue(zekeys) + "   (" + rKey.GetValueKind(zekeys) + ")", true);
-                txtRightPanel.Text += DefaultRegSz + "=" + rKey.GetValue(zekeys) + "   (" + rKey.GetValueKind(zekeys) + ")" + NewLine;
+                mofType = BuildMOFType(rKey, ref ArraySign, valueName);
+                cbRightPanel.Items.Add(listedName + "=" + rKey.GetValue(valueName) + "   (" + rKey.GetValueKind(valueName) + ")", true);
+                txtRightPanel.Text += listedName + "=" + rKey.GetValue(valueName) + "   (" + rKey.GetValueKind(valueName) + ")" + NewLine;
 
                 //Fields in subkeys get their own PropertyContext
                 txtCMConfig.Text += NewLine + (cbSubkeys.Checked ? "[PropertyContext(\"" + Prop4Context + "\")] " : "") + mofType + " " + Prop4MOF + ArraySign + ";";
                 if (cbSubkeys.Checked)
                     zeInstance += NewLine + "[PropertyContext(\"" + Prop4Context + "\")] " + Prop4MOF + ";";
                 else
-                    zeInstance += NewLine + "[PropertyContext(\"" + "Local|HKEY_LOCAL_MACHINE\\\\" + NodePath.Replace(@"\", @"\\") + "|" + ((DefaultRegSz == "TheDefault") ? "" : Prop4Context) + "\"),Dynamic,Provider(\"RegPropProv\")] " +
+                    zeInstance += NewLine + "[PropertyContext(\"" + "Local|HKEY_LOCAL_MACHINE\\\\" + NodePath.Replace(@"\", @"\\") + "|" + ((listedName == "TheDefault") ? "" : Prop4Context) + "\"),Dynamic,Provider(\"RegPropProv\")] " +
                         Prop4MOF + ";";
 
                 TreeNode[] tnData;
-                // checks whether tvRightPanel contains selected key in equal to DefaultRegSz
-                if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz)) // Check is a particular property is to be checked
+                // checks whether tvRightPanel contains selected key in equal to listedName
+                if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(listedName)) // Check is a particular property is to be checked
                 {
-                    tnData = tvRightPanel.Nodes.Find(DefaultRegSz, true);
+                    tnData = tvRightPanel.Nodes.Find(listedName, true);
 
-                    if (tnData[0].Checked || DefaultRegSz == "TheDefault") // Check if report all is set to true
+                    if (tnData[0].Checked || listedName == "TheDefault") // Check if report all is set to true
                     {
                         txtCMSmsdef.Text += NewLine + "[SMS_Report(" + ReportFalseOrTrue + ")" + "] " + mofType + " " + Prop4MOF + ArraySign + ";"; 
                     }
@@ -322,37 +322,37 @@ namespace Mark.RegToMof
                 zeInstance += NewLine + "Instance of " + __ClassName + "_64" + NewLine + "{" + NewLine + "KeyName=\"" + "RegKeyToMOF_64" + "\";";
 
                 txtSMSDef.Text = "";
-                foreach (string zekeys in skeys)
+                foreach (string valueName in valueNames)
                 {
                     //Properties name with MOF don't accept (""()-\/) characters!!!
                     //---
-                    if (String.IsNullOrEmpty(zekeys))
-                        DefaultRegSz = "TheDefault";
+                    if (String.IsNullOrEmpty(valueName))
+                        listedName = "TheDefault";
                     else
-                        DefaultRegSz = zekeys;
-                    AtLeastOneChange = IllegalCharFoundIn(zekeys, AtLeastOneChange);
-                    string Prop4Context = DefaultRegSz.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
+                        listedName = valueName;
+                    AtLeastOneChange = IllegalCharFoundIn(valueName, AtLeastOneChange);
+                    string Prop4Context = listedName.Replace("(", "^(").Replace(")", "^)"); //Avoids problems with brackets in MOF file
 
-                    string Prop4MOF = DefaultRegSz.Replace(" ", "").Replace("-", "_"); //Removes spaces and "-" in MOF file
+                    string Prop4MOF = listedName.Replace(" ", "").Replace("-", "_"); //Removes spaces and "-" in MOF file
                     //Properties name with MOF don't accept parenthesis () characters followed by data type!!! (like in "Name (REG_SZ)" coming from GetValueKind)
                     if (Prop4MOF.Contains("("))
                         Prop4MOF = Prop4MOF.Substring(0, Prop4MOF.IndexOf("("));
                     //---
-                    mofType = BuildMOFType(rKey, ref ArraySign, zekeys);
+                    mofType = BuildMOFType(rKey, ref ArraySign, valueName);
                     //Fields in subkeys get their own PropertyContext
                     txtCMConfig.Text += NewLine + (cbSubkeys.Checked ? "[PropertyContext(\"" + Prop4Context + "\")] " : "") + mofType + " " + Prop4MOF + ArraySign + ";";
                     if (cbSubkeys.Checked)
                         zeInstance += NewLine + "[PropertyContext(\"" + Prop4Context + "\")] " + Prop4MOF + ";";
                     else
-                        zeInstance += NewLine + "[PropertyContext(\"" + "Local|HKEY_LOCAL_MACHINE\\\\" + NodePath.Replace(@"\", @"\\") + "|" + ((DefaultRegSz == "TheDefault") ? "" : Prop4Context) + "\"),Dynamic,Provider(\"RegPropProv\")] " +
+                        zeInstance += NewLine + "[PropertyContext(\"" + "Local|HKEY_LOCAL_MACHINE\\\\" + NodePath.Replace(@"\", @"\\") + "|" + ((listedName == "TheDefault") ? "" : Prop4Context) + "\"),Dynamic,Provider(\"RegPropProv\")] " +
                                       Prop4MOF + ";";
 
                     TreeNode[] tnData;
-                    if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(DefaultRegSz)) // Check is a particular property is to be checked
+                    if (tvRightPanel.Nodes.Count > 0 && tvRightPanel.Nodes[0].Nodes.ContainsKey(listedName)) // Check is a particular property is to be checked
                     {
-                        tnData = tvRightPanel.Nodes.Find(DefaultRegSz, true);
+                        tnData = tvRightPanel.Nodes.Find(listedName, true);
 
-                        if (tnData[0].Checked || DefaultRegSz == "TheDefault") // Check if report all is set to true
+                        if (tnData[0].Checked || listedName == "TheDefault") // Check if report all is set to true
                         {
                             txtCMSmsdef.Text += NewLine + "[SMS_Report(" + ReportFalseOrTrue + ")" + "] " + mofType + " " + Prop4MOF + ArraySign + ";";
                         }
@@ -416,12 +416,12 @@ namespace Mark.RegToMof
             return AtLeastOneChange;
         }
 
-        private static string BuildMOFType(RegistryKey rKey, ref string ArraySign, string zekey)
+        private static string BuildMOFType(RegistryKey rKey, ref string ArraySign, string valueName)
         {
             ArraySign = string.Empty;
             string mofType;
             // builds up the MOF types
-            switch (rKey.GetValueKind(zekey).ToString())
+            switch (rKey.GetValueKind(valueName).ToString())
             {
                 // DWORD
                 case "DWord":
@@ -438,7 +438,7 @@ namespace Mark.RegToMof
                     mofType = "Boolean";
                     // GetValue returns a byte array for binary values, and its ToString contains
                     // "[]", so every binary value becomes a Boolean array property.
-                    if (rKey.GetValue(zekey).ToString().Contains("[]")) ArraySign = "[]";
+                    if (rKey.GetValue(valueName).ToString().Contains("[]")) ArraySign = "[]";
                     break;
 
                 // Reg Date
